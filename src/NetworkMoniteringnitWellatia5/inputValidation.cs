@@ -15,17 +15,7 @@ namespace NetworkMoniteringnitWellatia5
         /// <returns></returns>
         public static bool validateUserName(string userName, int[] length, string symbols, ref string messageKey)
         {
-            if (userName.Length < length[0] || userName.Length > length[1])
-            {
-                messageKey = "AS005E001";
-                return false;
-            }
-            if (!isAllowedCharacters(userName, symbols))
-            {
-                messageKey = "AS005E002";
-                return false;
-            }
-            return true;
+            return validateText(userName, length, symbols, "AS005E001", "AS005E002", ref messageKey);
         }
 
         /// <summary>
@@ -39,14 +29,8 @@ namespace NetworkMoniteringnitWellatia5
         /// <returns></returns>
         public static bool validatePassword(string passwd, string confirmation, int[] length, string symbols, ref string messageKey)
         {
-            if (passwd.Length < length[0] || passwd.Length > length[1])
+            if (!validateText(passwd, length, symbols, "AS005E003", "AS005E004", ref messageKey))
             {
-                messageKey = "AS005E003";
-                return false;
-            }
-            if (!isAllowedCharacters(passwd, symbols))
-            {
-                messageKey = "AS005E004";
                 return false;
             }
             if (!passwd.Equals(confirmation))
@@ -58,15 +42,21 @@ namespace NetworkMoniteringnitWellatia5
         }
 
         /// <summary>
-        /// 半角英数字と指定の記号だけか
+        /// 文字数が範囲内で、半角英数字と指定の記号だけか
         /// </summary>
-        private static bool isAllowedCharacters(string value, string symbols)
+        private static bool validateText(string value, int[] length, string symbols, string lengthMessageKey, string characterMessageKey, ref string messageKey)
         {
+            if (value.Length < length[0] || value.Length > length[1])
+            {
+                messageKey = lengthMessageKey;
+                return false;
+            }
             foreach (char c in value)
             {
                 bool isAlphanumeric = (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9');
                 if (!isAlphanumeric && symbols.IndexOf(c) < 0)
                 {
+                    messageKey = characterMessageKey;
                     return false;
                 }
             }
