@@ -50,6 +50,8 @@ namespace NetworkMoniteringnitWellatia5.Tests
                 screen.Click("btnViewSetting", "OK");
                 Assert.True(screen.Find<ViewSettingControl>("viewSettingControl").Visible);
                 Assert.Equal(new[] { LeaveUnsaved, LeaveUnsaved, LeaveUnsaved, LeaveUnsaved }, screen.Dialogs);
+                // 閉じた確認画面は破棄されている
+                Assert.All(screen.AnsweredForms, dialog => Assert.True(dialog.IsDisposed));
 
                 // 保存せずに移動したので、コンフィグも画面も元のまま
                 Assert.Contains("<username>admin</username>", ScreenDriver.ConfigText("WebAccessConfig.xml"));

@@ -22,6 +22,11 @@ namespace NetworkMoniteringnitWellatia5.Tests
         /// </summary>
         public readonly List<string> Dialogs = new List<string>();
 
+        /// <summary>
+        /// 答えたダイアログの画面
+        /// </summary>
+        public readonly List<Form> AnsweredForms = new List<Form>();
+
         public Form_Main Main { get; private set; }
 
         private readonly Dictionary<string, byte[]> defaultConfig;
@@ -86,6 +91,7 @@ namespace NetworkMoniteringnitWellatia5.Tests
                 return;
             }
             string answer = answers.Dequeue();
+            AnsweredForms.Add(dialog);
             List<Control> controls = allControls(dialog).ToList();
             if (dialog is Form_Confirmation)
             {

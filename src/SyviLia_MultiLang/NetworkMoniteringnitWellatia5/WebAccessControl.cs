@@ -79,6 +79,7 @@ namespace NetworkMoniteringnitWellatia5
                 {
                     ret = false;
                 }
+                settingConfirmation.Dispose();
             }
 
             return ret;

@@ -166,6 +166,7 @@ namespace NetworkMoniteringnitWellatia5
                 {
                     rtnValue = false;
                 }
+                frm_confirm.Dispose();
             }
             return rtnValue;
         }
