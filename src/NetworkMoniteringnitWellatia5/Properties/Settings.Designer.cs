@@ -34,14 +34,6 @@ namespace NetworkMoniteringnitWellatia5.Properties {
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("16")]
-        public int MaxViewerViewPerPage {
-            get {
-                return ((int)(this["MaxViewerViewPerPage"]));
-            }
-        }
-
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("未設定")]
         public string DefaultCameraViewPosition {
             get {

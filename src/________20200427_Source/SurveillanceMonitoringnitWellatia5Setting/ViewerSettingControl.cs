@@ -13,7 +13,7 @@ namespace NetworkMoniteringnitWellatia5
         /// <summary>
         /// ページの最大
         /// </summary>
-        private int PageMax = (int)Math.Round(((double)Properties.Settings.Default.CameraMaxNumber_Model36 / (double)Properties.Settings.Default.MaxViewerViewPerPage) + 0.5);
+        private int PageMax = (int)Math.Ceiling((double)Properties.Settings.Default.CameraMaxNumber_Model36 / (double)Properties.Settings.Default.MaxCameraViewPerPage);
 		/// <summary>
         /// 現在表示しているページ（0から始まる）
         /// </summary>
