@@ -13,12 +13,7 @@ namespace NetworkMoniteringnitWellatia5
         /// <summary>
         /// 設定項目・メッセージ（表示設定とWeb設定で共通）
         /// </summary>
-        public dsSettings dsBrilazaConfig = new dsSettings();
-
-        public dsSettings dsAileConfig
-        {
-            get { return dsBrilazaConfig; }
-        }
+        public dsSettings dsConfig = new dsSettings();
 
         private AileConfigFileManagement configFileManagement = new AileConfigFileManagement();
 
@@ -35,7 +30,7 @@ namespace NetworkMoniteringnitWellatia5
 
         public Form_Main()
         {
-            dsBrilazaConfig.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsSettings.xml"));
+            dsConfig.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dsSettings.xml"));
             InitializeComponent();
             viewSettingControl.m_main = this;
             webAccessControl.m_main = this;

@@ -152,8 +152,8 @@ namespace NetworkMoniteringnitWellatia5
             if (base.alterCancelConfirm(ctrl)) return true;
             if (isAlterConfigContents(ctrl))
             {
-                string title = m_main.dsBrilazaConfig.getMessageTitle("AS001CNF002");
-                string message = m_main.dsBrilazaConfig.getMessage("AS001I007");
+                string title = m_main.dsConfig.getMessageTitle("AS001CNF002");
+                string message = m_main.dsConfig.getMessage("AS001I007");
                 Form_Confirmation frm_confirm = new Form_Confirmation(title, new[] { message });
                 frm_confirm.btnOKEvent += confirmOKEvent;
                 frm_confirm.btnCancelEvent += confirmCancelEvent;
@@ -211,7 +211,7 @@ namespace NetworkMoniteringnitWellatia5
         private void btnSaveConfigure_Click(object sender, EventArgs e)
         {
             string title = Resources.VIEWSETTING;
-            string message = m_main.dsBrilazaConfig.getMessage("AS001I004");
+            string message = m_main.dsConfig.getMessage("AS001I004");
             Form_Confirmation frm_confirm = new Form_Confirmation(title, new[] { message });
             frm_confirm.btnOKEvent += confirmOKEvent;
             frm_confirm.btnCancelEvent += confirmCancelEvent;
@@ -229,7 +229,7 @@ namespace NetworkMoniteringnitWellatia5
                         m_main.writeViewerDetailConfig(_detailConfig);
                         m_main.saveAsZip();
                         initializeControls();
-                        string completeMessage = m_main.dsBrilazaConfig.getMessage("AS004I001");
+                        string completeMessage = m_main.dsConfig.getMessage("AS004I001");
                         Form_Complete frm_Complete = new Form_Complete(Resources.VIEWSETTING, completeMessage);
                         frm_Complete.ShowDialog();
                         frm_Complete.Dispose();
@@ -237,7 +237,7 @@ namespace NetworkMoniteringnitWellatia5
                 }
                 else
                 {
-                    Form_Error frm_error = new Form_Error((m_main.dsBrilazaConfig.getMessageTitle("AS001ERR004")), errorMessage);
+                    Form_Error frm_error = new Form_Error((m_main.dsConfig.getMessageTitle("AS001ERR004")), errorMessage);
                     frm_error.ShowDialog();
                     frm_error.Dispose();
                 }
@@ -257,27 +257,27 @@ namespace NetworkMoniteringnitWellatia5
             if (m_main != null)
             {
                 //ViewerSplit 
-                viewerSplitRows = m_main.dsBrilazaConfig.getViewerSplitItems();
+                viewerSplitRows = m_main.dsConfig.getViewerSplitItems();
                 setComboItemFromDataset("StartViewer", cmbStartViewer, viewerSplitRows, ref defaultStartViewerIndex);
 
                 //ViewerSeq
-                startViewerSeqRows = m_main.dsBrilazaConfig.getStartViewerSeqItems();
+                startViewerSeqRows = m_main.dsConfig.getStartViewerSeqItems();
                 setComboItemFromDataset("StartViewerSeq", cmbStartViewerSeq, startViewerSeqRows, ref defaultStartViewSeqIndex);
 
                 //ViewerShowInfo
-                showInfoRows = m_main.dsBrilazaConfig.getViewerShowInfoItems();
+                showInfoRows = m_main.dsConfig.getViewerShowInfoItems();
                 setComboItemFromDataset("ViewerShowInfo", cmbViewerShowInfo, showInfoRows, ref defaultViewShowInfoIndex);
 
                 //ViewerSeqTime
-                dsSettings.ViewerSettingDefaultRow _vswRow = m_main.dsBrilazaConfig.getViewerSettingDefaultItems("ViewerSeqTime");
+                dsSettings.ViewerSettingDefaultRow _vswRow = m_main.dsConfig.getViewerSettingDefaultItems("ViewerSeqTime");
                 txtViewerSeqInterval.Text = _vswRow["Value"].ToString();
 
                 //LiveviewFitting
-                liveviewFittingRows = m_main.dsBrilazaConfig.getLiveviewFittingItem();
+                liveviewFittingRows = m_main.dsConfig.getLiveviewFittingItem();
                 setComboItemFromDataset("LiveviewFittingItem", cmbLiveviewFitting, liveviewFittingRows, ref defaultLiveviewFittingIndex);
 
                 //PartingLineSize
-                partingLineSizeRows = m_main.dsBrilazaConfig.getPartingLineSizeItem();
+                partingLineSizeRows = m_main.dsConfig.getPartingLineSizeItem();
                 setComboItemFromDataset("PartingLineSizeItem", cmbPartingLineSize, partingLineSizeRows, ref defaultPartingLineSizeIndex);
 
                 viewerSettingControl.initControls();
@@ -317,7 +317,7 @@ namespace NetworkMoniteringnitWellatia5
         private void setComboItemFromDataset(string itemKey, ComboBox cmbObj, DataRow[] setDataRows, ref int defaultIndex)
         {
             string _settingDefaultKey = string.Format("{0}Default", itemKey);
-            dsSettings.ViewerSettingDefaultRow _defaultRow = m_main.dsBrilazaConfig.getViewerSettingDefaultItems(_settingDefaultKey);
+            dsSettings.ViewerSettingDefaultRow _defaultRow = m_main.dsConfig.getViewerSettingDefaultItems(_settingDefaultKey);
             DictionaryEntry _defaultItem = new DictionaryEntry();
             cmbObj.Items.Clear();
 
@@ -570,7 +570,7 @@ namespace NetworkMoniteringnitWellatia5
             if (viewerSettingControl.hasSameViewPosition())
             {
                 isValidate = false;
-                message = m_main.dsBrilazaConfig.getMessage("AS004E001");
+                message = m_main.dsConfig.getMessage("AS004E001");
             }
             if (isValidate)
             {
@@ -591,7 +591,7 @@ namespace NetworkMoniteringnitWellatia5
             if (seqTime.Equals(""))
             {
                 rtnValue = false;
-                message = m_main.dsBrilazaConfig.getMessage("AS004E002");
+                message = m_main.dsConfig.getMessage("AS004E002");
             }
             if (rtnValue)
             {
@@ -599,7 +599,7 @@ namespace NetworkMoniteringnitWellatia5
                 if (_time < 5 || _time > 60)
                 {
                     rtnValue = false;
-                    message = m_main.dsBrilazaConfig.getMessage("AS004E002");
+                    message = m_main.dsConfig.getMessage("AS004E002");
                 }
             }
             return rtnValue;

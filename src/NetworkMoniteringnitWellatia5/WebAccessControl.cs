@@ -60,8 +60,8 @@ namespace NetworkMoniteringnitWellatia5
 
             if (this.isAlterConfigContents(ctrl))
             {
-                string title = m_main.dsAileConfig.getMessageTitle("AS001CNF002");
-                string format = m_main.dsAileConfig.getMessage("AS001I007");
+                string title = m_main.dsConfig.getMessageTitle("AS001CNF002");
+                string format = m_main.dsConfig.getMessage("AS001I007");
 
                 Form_Confirmation settingConfirmation = new Form_Confirmation(
                     title,
@@ -164,7 +164,7 @@ namespace NetworkMoniteringnitWellatia5
 
             if (!ret)
             {
-                message = m_main.dsAileConfig.getMessage(retMessageKey);
+                message = m_main.dsConfig.getMessage(retMessageKey);
             }
 
             return ret;            
@@ -178,7 +178,7 @@ namespace NetworkMoniteringnitWellatia5
             
             if (!ret)
             {
-                message = m_main.dsAileConfig.getMessage(retMessageKey);
+                message = m_main.dsConfig.getMessage(retMessageKey);
             }
             
             return ret;
@@ -188,7 +188,7 @@ namespace NetworkMoniteringnitWellatia5
         {
             Form_Confirmation settingConfirmation = new Form_Confirmation(
                 @Properties.Resources.WEBSETTING,
-                new string[] { m_main.dsAileConfig.getMessage("AS001I004") }
+                new string[] { m_main.dsConfig.getMessage("AS001I004") }
             );
 
             settingConfirmation.btnOKEvent += new Form_Confirmation.OK(confirmOKEvent);
@@ -212,7 +212,7 @@ namespace NetworkMoniteringnitWellatia5
 
                         updateControlView();
                         
-                        string message = m_main.dsAileConfig.getMessage("AS005I001");
+                        string message = m_main.dsConfig.getMessage("AS005I001");
                         Form_Complete completeWindow = new Form_Complete(@Properties.Resources.WEBSETTING, message);
                         
                         completeWindow.ShowDialog();
@@ -222,7 +222,7 @@ namespace NetworkMoniteringnitWellatia5
                 }
                 else
                 {
-                    Form_Error error = new Form_Error(m_main.dsAileConfig.getMessageTitle("AS001ERR004"), retMessage);
+                    Form_Error error = new Form_Error(m_main.dsConfig.getMessageTitle("AS001ERR004"), retMessage);
                     error.ShowDialog();
                     error.Dispose();
                 }
