@@ -15,7 +15,7 @@ namespace NetworkMoniteringnitWellatia5
         /// </summary>
         public dsSettings dsConfig = new dsSettings();
 
-        private AileConfigFileManagement configFileManagement = new AileConfigFileManagement();
+        private ConfigFileManagement configFileManagement = new ConfigFileManagement();
 
         /// <summary>
         /// 保存先のZIPファイル
@@ -70,33 +70,33 @@ namespace NetworkMoniteringnitWellatia5
 
         public void readViewerConfig(ref ViewerConfig viewerConfig, ref List<CameraInfo> cameraConfig)
         {
-            viewerConfig = configFileManagement.read<ViewerConfig>(AileConfigFileManagement.ViewerConfigFile);
-            cameraConfig = configFileManagement.read<List<CameraInfo>>(AileConfigFileManagement.CameraConfigFile);
+            viewerConfig = configFileManagement.read<ViewerConfig>(ConfigFileManagement.ViewerConfigFile);
+            cameraConfig = configFileManagement.read<List<CameraInfo>>(ConfigFileManagement.CameraConfigFile);
         }
 
         public void readViewerDetailConfig(ref ViewerDetailConfig viewerDetailConfig)
         {
-            viewerDetailConfig = configFileManagement.read<ViewerDetailConfig>(AileConfigFileManagement.ViewerDetailConfigFile);
+            viewerDetailConfig = configFileManagement.read<ViewerDetailConfig>(ConfigFileManagement.ViewerDetailConfigFile);
         }
 
         public void readWebAccessConfig(ref WebAccessConfig webAccessConfig)
         {
-            webAccessConfig = configFileManagement.read<WebAccessConfig>(AileConfigFileManagement.WebAccessConfigFile);
+            webAccessConfig = configFileManagement.read<WebAccessConfig>(ConfigFileManagement.WebAccessConfigFile);
         }
 
         public void writeViewerConfig(ViewerConfig viewerConfig)
         {
-            configFileManagement.write(AileConfigFileManagement.ViewerConfigFile, viewerConfig);
+            configFileManagement.write(ConfigFileManagement.ViewerConfigFile, viewerConfig);
         }
 
         public void writeViewerDetailConfig(ViewerDetailConfig viewerDetailConfig)
         {
-            configFileManagement.write(AileConfigFileManagement.ViewerDetailConfigFile, viewerDetailConfig);
+            configFileManagement.write(ConfigFileManagement.ViewerDetailConfigFile, viewerDetailConfig);
         }
 
         public void writeWebAccessConfig(WebAccessConfig webAccessConfig)
         {
-            configFileManagement.write(AileConfigFileManagement.WebAccessConfigFile, webAccessConfig);
+            configFileManagement.write(ConfigFileManagement.WebAccessConfigFile, webAccessConfig);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace NetworkMoniteringnitWellatia5
     /// <summary>
     /// コンフィグフォルダ（実行ファイルと同じ場所の Config）のファイル管理
     /// </summary>
-    public class AileConfigFileManagement
+    public class ConfigFileManagement
     {
         public const string ViewerConfigFile = "ViewerConfig.xml";
         public const string CameraConfigFile = "CameraConfig.xml";
