@@ -237,7 +237,7 @@ namespace NetworkMoniteringnitWellatia5
                 }
                 else
                 {
-                    Form_Error frm_error = new Form_Error((m_main.dsConfig.getMessageTitle("AS001ERR004")), errorMessage);
+                    Form_Error frm_error = new Form_Error(m_main.dsConfig.getMessageTitle("AS001ERR004"), errorMessage);
                     frm_error.ShowDialog();
                     frm_error.Dispose();
                 }

@@ -13,12 +13,11 @@ namespace NetworkMoniteringnitWellatia5
         /// <summary>
         /// ページの最大
         /// </summary>
-        private int PageMax = (int)Math.Ceiling((double)Properties.Settings.Default.CameraMaxNumber_Model36 / (double)Properties.Settings.Default.MaxCameraViewPerPage);
+        private int PageMax = (int)Math.Ceiling((double)Properties.Settings.Default.CameraMaxNumber_Model36 / Properties.Settings.Default.MaxCameraViewPerPage);
 		/// <summary>
         /// 現在表示しているページ（0から始まる）
         /// </summary>
-		private int
-			cur_page;
+		private int cur_page;
 		/// <summary>
         /// 設定値の正常判断有無
         /// </summary>
@@ -360,9 +359,7 @@ namespace NetworkMoniteringnitWellatia5
         /// </summary>
         private void isVisibleTitle()
         {
-            int cur_page = this.cur_page;
-            
-            if (((cur_page + 1) * Properties.Settings.Default.MaxCameraViewPerPage) < this.getMaxCameraNumber())
+            if (((this.cur_page + 1) * Properties.Settings.Default.MaxCameraViewPerPage) < this.getMaxCameraNumber())
             {
                 this.lblhCameraName2.Visible = true;
                 this.lblhViewPostion2.Visible = true;

@@ -187,7 +187,7 @@ namespace NetworkMoniteringnitWellatia5
         private void btnSaveConfigure_Click(object sender, EventArgs e)
         {
             Form_Confirmation settingConfirmation = new Form_Confirmation(
-                @Properties.Resources.WEBSETTING,
+                Properties.Resources.WEBSETTING,
                 new string[] { m_main.dsConfig.getMessage("AS001I004") }
             );
 
@@ -213,7 +213,7 @@ namespace NetworkMoniteringnitWellatia5
                         updateControlView();
                         
                         string message = m_main.dsConfig.getMessage("AS005I001");
-                        Form_Complete completeWindow = new Form_Complete(@Properties.Resources.WEBSETTING, message);
+                        Form_Complete completeWindow = new Form_Complete(Properties.Resources.WEBSETTING, message);
                         
                         completeWindow.ShowDialog();
                         completeWindow.Dispose();
